@@ -1,0 +1,100 @@
+namespace SELBENOR.Enterprise.Base
+{
+   using System;
+   
+   /// <summary>Defines a non-fatal exception that the application can recover from</summary>
+   public class MNNonFatalException : MNException
+   {
+      /// <summary>Constructor</summary>
+      public MNNonFatalException()
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNNonFatalException(DataTransferObject dto)
+         : base(dto)
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      public MNNonFatalException(string message)
+         : base(message)
+      {
+      }
+      
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNNonFatalException(string message, DataTransferObject dto)
+         : base(message, dto)
+      {
+      }
+      
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="innerException">Exception that indirectly caused this exception</param>
+      public MNNonFatalException(string message, Exception innerException)
+         : base(message, innerException)
+      {
+      }
+      
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="innerException">Exception that indirectly caused this exception</param>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNNonFatalException(string message, Exception innerException, DataTransferObject dto)
+         : base(message, innerException, dto)
+      {
+      }
+   }
+   
+   /// <summary>Defines a fatal exception that the application can't recover from</summary>
+   public class MNFatalException : MNException
+   {
+      /// <summary>Constructor</summary>
+      public MNFatalException()
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNFatalException(DataTransferObject dto)
+         : base(dto)
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      public MNFatalException(string message)
+         : base(message)
+      {
+      }
+      
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNFatalException(string message, DataTransferObject dto)
+         : base(message, dto)
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="innerException">Exception that indirectly caused this exception</param>
+      public MNFatalException(string message, Exception innerException)
+         : base(message, innerException)
+      {
+      }
+      
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="innerException">Exception that indirectly caused this exception</param>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNFatalException(string message, Exception innerException, DataTransferObject dto)
+         : base(message, innerException, dto)
+      {
+      }
+   }
+}
