@@ -2,6 +2,59 @@ namespace SELBENOR.Enterprise.Base
 {
    using System;
    
+   /// <summary>Defines the base exception of the application</summary>
+   public class MNException : Exception
+   {
+      /// <summary>Data transfer object for this exception, or null</summary>
+      public DataTransferObject DataTransferObject { get; }
+
+      /// <summary>Constructor</summary>
+      public MNException()
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNException(DataTransferObject dto)
+      {
+         DataTransferObject = dto;
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      public MNException(string message)
+         : base(message)
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNException(string message, DataTransferObject dto)
+         : base(message)
+      {
+         DataTransferObject = dto;
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="innerException">Exception that indirectly caused this exception</param>
+      public MNException(string message, Exception innerException)
+         : base(message, innerException)
+      {
+      }
+
+      /// <summary>Constructor</summary>
+      /// <param name="message">Message string to display</param>
+      /// <param name="innerException">Exception that indirectly caused this exception</param>
+      /// <param name="dto">Data transfer object for this exception</param>
+      public MNException(string message, Exception innerException, DataTransferObject dto)
+         : base(message, innerException)
+      {
+         DataTransferObject = dto;
+      }
+   }
+
    /// <summary>Defines a non-fatal exception that the application can recover from</summary>
    public class MNNonFatalException : MNException
    {
